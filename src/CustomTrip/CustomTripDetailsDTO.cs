@@ -40,7 +40,7 @@ namespace DataEntites.Model.CustomTrip
         public string TravellerStatus { get; set; }
         public string OperatorStatus { get; set; }
         public string TravellerComments { get; set; }
-        public List<CustomTripOfferAttachmentDetailsDTO> OfferAttachments { get; set; } = null;
+        public List<CustomTripOfferAttachmentDTO> OfferAttachments { get; set; } = null;
     }
     
     public class CustomTripOrderDetailsDTO 

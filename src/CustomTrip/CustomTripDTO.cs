@@ -1,0 +1,8 @@
+
+namespace DataEntites.Model.CustomTrip
+{
+    public class CustomTripDTO
+    {
+        public long ReqId { get; set; }
+    }
+}
