@@ -2,10 +2,7 @@ using System;
 
 namespace DataEntites.Genaric
 {
-    /// <summary>
-    /// Without an access modifier this class is internal to its assembly.
-    /// </summary>
-    class ReusltObject
+    public class ReusltObject
     {
 
         public String Message { get; set; }
