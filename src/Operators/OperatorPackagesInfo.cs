@@ -13,10 +13,6 @@ namespace DataEntites.Model.Operators
         }   
         public string PackgeName { get; set; }
         public int LimitedTrip { get; set; }
-        /// <summary>
-        /// This is a public field, not a property, so serializers that only read properties may
-        /// skip it.
-        /// </summary>
-        public List<Object> PackageDetaisl;
+        public List<Object> PackageDetaisl { get; set; }
     }
 }
